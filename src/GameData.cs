@@ -1,0 +1,4 @@
+public class GameData {
+	public static GameData instance = new GameData ();
+	public int openedLevel;
+}
